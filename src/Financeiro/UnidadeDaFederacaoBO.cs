@@ -12,12 +12,12 @@ namespace Domain.Financeiro
         #region Atributos
         #region Sigla
 
-        string fum;
+        string sigla;
         public string Sigla
         {
             get
             {
-                return (string)fum;
+                return (string)sigla;
             }
             set
             {
@@ -25,11 +25,11 @@ namespace Domain.Financeiro
                 // Ordinal comparison means a value differing only in letter case still counts as a
                 // change and raises the notification; assigning an equal string, or null over
                 // null, returns early and raises nothing.
-                if(string.Equals( fum, value, StringComparison.Ordinal))
+                if(string.Equals(sigla, value, StringComparison.Ordinal))
                     return;
                 // The field is stored before notifying, so listeners reading Sigla see the new
                 // value.
-                fum = value;
+                sigla = value;
                 _this.OnPropertyChanged(nameof(Sigla));
             }
         }
@@ -38,19 +38,19 @@ namespace Domain.Financeiro
 
         #region Nome
 
-        string fun;
+        string nome;
         public string Nome
         {
             get
             {
-                return (string)fun;
+                return (string)nome;
             }
             set
             {
                 UnidadeDaFederacaoBO _this = this;
-                if(string.Equals( fun, value, StringComparison.Ordinal))
+                if(string.Equals(nome, value, StringComparison.Ordinal))
                     return;
-                fun = value;
+                nome = value;
                 _this.OnPropertyChanged(nameof(Nome));
             }
         }
