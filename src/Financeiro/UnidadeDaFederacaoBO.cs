@@ -17,11 +17,10 @@ namespace Domain.Financeiro
         {
             get
             {
-                return (string)sigla;
+                return sigla;
             }
             set
             {
-                UnidadeDaFederacaoBO _this = this;
                 // Ordinal comparison means a value differing only in letter case still counts as a
                 // change and raises the notification; assigning an equal string, or null over
                 // null, returns early and raises nothing.
@@ -30,7 +29,7 @@ namespace Domain.Financeiro
                 // The field is stored before notifying, so listeners reading Sigla see the new
                 // value.
                 sigla = value;
-                _this.OnPropertyChanged(nameof(Sigla));
+                OnPropertyChanged(nameof(Sigla));
             }
         }
 
@@ -43,15 +42,14 @@ namespace Domain.Financeiro
         {
             get
             {
-                return (string)nome;
+                return nome;
             }
             set
             {
-                UnidadeDaFederacaoBO _this = this;
                 if(string.Equals(nome, value, StringComparison.Ordinal))
                     return;
                 nome = value;
-                _this.OnPropertyChanged(nameof(Nome));
+                OnPropertyChanged(nameof(Nome));
             }
         }
 
