@@ -13,14 +13,6 @@ namespace Domain
         {
             this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
         }
-
-        /// <summary>
-        /// Same as OnPropertyChanged, under the name CfopBO calls.
-        /// </summary>
-        protected void kr(string propertyName)
-        {
-            this.OnPropertyChanged(propertyName);
-        }
     }
 }
 

@@ -3,7 +3,7 @@ using System;
 namespace Domain.ContabilidadeGerencial
 {
     /// <summary>
-    /// One CFOP record; every property setter returns early when the value is unchanged, so kr is
+    /// One CFOP record; every property setter returns early when the value is unchanged, so OnPropertyChanged is
     /// called only on a real change and repeated assignment raises no notice.
     /// </summary>
     public class CfopBO : BasicBO
@@ -18,12 +18,12 @@ namespace Domain.ContabilidadeGerencial
                 // change; null equals null, so assigning null twice is a no-op.
                 if (String.Equals(this.nome, value, StringComparison.Ordinal))
                     return;
-                // The field is written before kr runs, so anything reacting to the notice reads
+                // The field is written before OnPropertyChanged runs, so anything reacting to the notice reads
                 // the new value.
                 this.nome = value;
-                // iv.Nome identifies which field changed; each setter passes its own member, so
+                // nameof(Nome) identifies which field changed; each setter passes its own member, so
                 // keep them paired when adding fields.
-                this.kr(iv.Nome);
+                this.OnPropertyChanged(nameof(Nome));
             }
         }
 
@@ -40,7 +40,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.foraDoEstado == value)
                     return;
                 this.foraDoEstado = value;
-                this.kr(iv.ForaDoEstado);
+                this.OnPropertyChanged(nameof(ForaDoEstado));
             }
         }
 
@@ -53,7 +53,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.utilizavelEmNFSe == value)
                     return;
                 this.utilizavelEmNFSe = value;
-                this.kr(iv.UtilizavelEmNFSe);
+                this.OnPropertyChanged(nameof(UtilizavelEmNFSe));
             }
         }
 
@@ -66,7 +66,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.utilizavelEmCTe == value)
                     return;
                 this.utilizavelEmCTe = value;
-                this.kr(iv.UtilizavelEmCTe);
+                this.OnPropertyChanged(nameof(UtilizavelEmCTe));
             }
         }
 
@@ -79,7 +79,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.creditoIcms == value)
                     return;
                 this.creditoIcms = value;
-                this.kr(iv.CreditoIcms);
+                this.OnPropertyChanged(nameof(CreditoIcms));
             }
         }
 
@@ -92,7 +92,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.creditoIcmsST == value)
                     return;
                 this.creditoIcmsST = value;
-                this.kr(iv.CreditoIcmsST);
+                this.OnPropertyChanged(nameof(CreditoIcmsST));
             }
         }
 
@@ -105,7 +105,7 @@ namespace Domain.ContabilidadeGerencial
                 if (this.creditoIpi == value)
                     return;
                 this.creditoIpi = value;
-                this.kr(iv.CreditoIpi);
+                this.OnPropertyChanged(nameof(CreditoIpi));
             }
         }
 
@@ -119,7 +119,7 @@ namespace Domain.ContabilidadeGerencial
                 if (String.Equals(this.natureza, value, StringComparison.Ordinal))
                     return;
                 this.natureza = value;
-                this.kr(iv.Natureza);
+                this.OnPropertyChanged(nameof(Natureza));
             }
         }
 
